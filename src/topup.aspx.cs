@@ -19,11 +19,11 @@ public class Topup : WACommon.Web.BasePage, System.Web.SessionState.IRequiresSes
     public QuasaLia.WADAL.Projects.ProjectCreationCode pccDAL = new QuasaLia.WADAL.Projects.ProjectCreationCode();
     public QuasaLia.WADAL.Projects.Project projectDAL = new QuasaLia.WADAL.Projects.Project();
 
-    new protected System.Web.Profile.DefaultProfile Profile
+    protected System.Web.Profile.DefaultProfile Profile
     {
         get { return (System.Web.Profile.DefaultProfile)this.Context.Profile; }
     }
-    protected new ASP.global_asax ApplicationInstance
+    protected ASP.global_asax ApplicationInstance
     {
         get { return (ASP.global_asax)this.Context.ApplicationInstance; }
     }
